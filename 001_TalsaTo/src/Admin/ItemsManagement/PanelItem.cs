@@ -74,11 +74,11 @@ namespace TalsaTo.Admin.ItemsManagement
 
         public override HasChildren HasChildren
         {
-            // This queries configuration for all five kinds on every read. It reports Yes whenever
-            // the list object is not null, even if it is empty.
+            // This queries configuration for all five kinds on every read. It reports Yes only
+            // when the panel has at least one child.
             get
             {
-                if (this.GetChildren() == null)
+                if (this.GetChildren().Count == 0)
                 {
                     return HasChildren.No;
                 }
