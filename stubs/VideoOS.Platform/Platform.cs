@@ -3,11 +3,44 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using VideoOS.Platform.Admin;
+using VideoOS.Platform.Background;
 using VideoOS.Platform.Data;
 using VideoOS.Platform.Messaging;
+using VideoOS.Platform.RuleAction;
 
 namespace VideoOS.Platform
 {
+    /// <summary>
+    /// What a plug-in gives the host: the host creates it, calls Init, starts its background
+    /// plugins and reaches its items and rule actions through it.
+    /// </summary>
+    public abstract class PluginDefinition
+    {
+        public abstract Guid Id { get; }
+        public abstract string Name { get; }
+        public abstract List<ItemNode> ItemNodes { get; }
+        public abstract List<BackgroundPlugin> BackgroundPlugins { get; }
+        public abstract ActionManager ActionManager { get; }
+        public abstract void Init();
+        public abstract void Close();
+    }
+
+    /// <summary>
+    /// One kind of item a plug-in shows in the Management Client, with the manager of its items.
+    /// </summary>
+    public class ItemNode
+    {
+        public ItemNode(Guid kind, ItemManager itemManager)
+        {
+            Kind = kind;
+            ItemManager = itemManager;
+        }
+
+        public Guid Kind { get; }
+        public ItemManager ItemManager { get; }
+    }
+
     public class ServerId
     {
         public Guid Id { get; } = Guid.NewGuid();

@@ -3,19 +3,80 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
+using System.Threading;
 using TalsaTo.Common.Configurations.Settings;
+using TalsaTo.Common.Definitions;
 using TalsaTo.Common.Loggin;
 using VideoOS.Platform;
+using VideoOS.Platform.Background;
+using VideoOS.Platform.Messaging;
 
 namespace TalsaTo.Background
 {
     /// <summary>
     /// Talks to the panels over TCP at their IP and Port settings.
     /// </summary>
-    public class TalsaToBackgroundPlugin
+    public class TalsaToBackgroundPlugin : BackgroundPlugin
     {
+        private const string ManagementClientInfoMessageId = "TORDABEX.TalsaTo.ManagementClientInfoMessage";
+        private const int PollPeriodMilliseconds = 3000;
         private const int ConnectTimeoutMilliseconds = 1000;
         private const int ReplyTimeoutMilliseconds = 2000;
+
+        private Timer _pollTimer;
+
+        public override Guid Id { get { return new Guid("949ceae7-bfd1-4334-aa98-2402b0faddda"); } }
+
+        public override string Name { get { return "TalsaTo BackgroundPlugin"; } }
+
+        /// <summary>
+        /// Starts trying every configured panel every few seconds; the panel settings screen shows
+        /// a panel as connected while these tries reach it.
+        /// </summary>
+        public override void Init()
+        {
+            MessageCommunicationManager.Start(EnvironmentManager.Instance.MasterSite.ServerId);
+            _pollTimer = new Timer(PollPanels, null, 0, PollPeriodMilliseconds);
+        }
+
+        public override void Close()
+        {
+            _pollTimer?.Dispose();
+            _pollTimer = null;
+        }
+
+        /// <summary>
+        /// Sends the connection message, addressed to the panel, for each panel that answers.
+        /// </summary>
+        private void PollPanels(object state)
+        {
+            MessageCommunication messageCommunication = MessageCommunicationManager.Get(EnvironmentManager.Instance.MasterSite.ServerId);
+            foreach (Item panel in Configuration.Instance.GetItemConfigurations(FenvabexCommonDefinitions.PluginId, null, FenvabexCommonDefinitions.PanelKind))
+            {
+                if (Answers(panel))
+                {
+                    messageCommunication.TransmitMessage(new Message(ManagementClientInfoMessageId), panel.FQID, null);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Whether the panel accepts a connection; false too when it has no valid address.
+        /// </summary>
+        private static bool Answers(Item panel)
+        {
+            try
+            {
+                using (TcpClient client = ConnectToPanel(panel))
+                {
+                    return client != null;
+                }
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
 
         /// <summary>
         /// Sends "command item-name" as one line to the item's panel (parentItem, or the item itself
