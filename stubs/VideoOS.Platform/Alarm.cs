@@ -47,9 +47,6 @@ namespace VideoOS.Platform.Proxy.Alarm
     public class EventLine
     {
         public Guid Id { get; set; }
-        public DateTime Timestamp { get; set; }
-        public string SourceName { get; set; }
-        public string Message { get; set; }
     }
 }
 
@@ -88,7 +85,7 @@ namespace VideoOS.Platform.Proxy.AlarmClient
                     : (ascending ? ordered.ThenBy(key) : ordered.ThenByDescending(key));
             }
             return (ordered ?? events).Skip(from).Take(maxCount)
-                .Select(e => new EventLine { Id = e.EventHeader.ID, Timestamp = e.EventHeader.Timestamp, SourceName = e.EventHeader.Source?.Name, Message = e.EventHeader.Message })
+                .Select(e => new EventLine { Id = e.EventHeader.ID })
                 .ToArray();
         }
 

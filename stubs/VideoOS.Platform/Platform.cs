@@ -64,10 +64,10 @@ namespace VideoOS.Platform
             Kind = kind;
         }
 
-        public ServerId ServerId { get; set; }
-        public Guid ParentId { get; set; }
-        public Guid ObjectId { get; set; }
-        public Guid Kind { get; set; }
+        public ServerId ServerId { get; }
+        public Guid ParentId { get; }
+        public Guid ObjectId { get; }
+        public Guid Kind { get; }
     }
 
     public enum HasChildren
@@ -84,7 +84,7 @@ namespace VideoOS.Platform
             Name = name;
         }
 
-        public FQID FQID { get; set; }
+        public FQID FQID { get; }
         public string Name { get; set; }
         public Dictionary<string, string> Properties { get; } = new Dictionary<string, string>();
         public virtual HasChildren HasChildren { get; set; }
