@@ -54,7 +54,7 @@ namespace TalsaTo.Tests
         }
 
         [Fact]
-        public void CommandGoesToTheItemsPanelAndAPanelThatDoesNotAnswerGivesNoResult()
+        public async Task CommandGoesToTheItemsPanelAndAPanelThatDoesNotAnswerGivesNoResult()
         {
             TcpListener panelDevice = new TcpListener(IPAddress.Loopback, 0);
             panelDevice.Start();
@@ -78,7 +78,7 @@ namespace TalsaTo.Tests
             string silentResult = null;
             string log = Host.CaptureLog(() => backgroundPlugin.ExecuteCommand("ResetAlarms", silentPanel, null, out silentResult));
 
-            Assert.Equal("Isolate Zone 7", received.Result);
+            Assert.Equal("Isolate Zone 7", await received);
             Assert.Equal("OK", result);
             Assert.Equal(string.Empty, silentResult);
             Assert.Contains("Silent command panel", log);
