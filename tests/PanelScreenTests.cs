@@ -1,6 +1,7 @@
 using System;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Windows.Forms;
 using TalsaTo.Admin;
 using TalsaTo.Common.Configurations.Settings;
@@ -8,6 +9,8 @@ using TalsaTo.Common.Definitions;
 using TalsaTo.Properties;
 using VideoOS.Platform;
 using VideoOS.Platform.Admin;
+using VideoOS.Platform.Messaging;
+using Message = VideoOS.Platform.Messaging.Message;
 using Xunit;
 
 namespace TalsaTo.Tests
@@ -77,6 +80,20 @@ namespace TalsaTo.Tests
 
             Assert.Equal(1, changes);
             Assert.Equal("New name", manager.GetItemName());
+        }
+
+        [Fact]
+        public void ClosedScreenNoLongerHearsItsPanel()
+        {
+            ItemManager manager = Host.StartPlugin().ItemNodes[0].ItemManager;
+            Item panel = Host.SaveItem(FenvabexCommonDefinitions.PanelKind, "Closed screen panel", ip: "127.0.0.1", port: 4100);
+            UserControl screen = manager.GenerateDetailUserControl();
+            manager.FillUserControl(manager.GetItem(panel.FQID));
+            screen.Dispose();
+
+            MessageCommunicationManager.Get(EnvironmentManager.Instance.MasterSite.ServerId).TransmitMessage(new Message("TORDABEX.TalsaTo.ManagementClientInfoMessage"), panel.FQID, null);
+
+            Assert.Equal(DateTime.MinValue, typeof(PanelUserControl).GetField("_lastConnectionUpdateTime", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(screen));
         }
 
         [Fact]

@@ -42,7 +42,6 @@ namespace TalsaTo.Admin
                 if (_managementClientInfoMessageCommunicationFilter != null)
                 {
                     VideoOS.Platform.EnvironmentManager.Instance.UnRegisterReceiver(_managementClientInfoMessageCommunicationFilter);
-                    _managementClientInfoMessageCommunicationFilter = null;
                 }
 
                 if (_messageCommunication != null)
