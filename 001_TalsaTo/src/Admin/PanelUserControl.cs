@@ -32,7 +32,7 @@ namespace TalsaTo.Admin
 
         #region Private fields...
         private static MessageCommunication _messageCommunication;
-        private static object _managementClientInfoMessageCommunicationFilter;
+        private object _managementClientInfoMessageCommunicationFilter;
 
         private Timer timer;
 
@@ -80,6 +80,7 @@ namespace TalsaTo.Admin
         #region Private methods...
         private void InicializarTimer()
         {
+            this.timer?.Dispose();
             this.timer = new Timer();
             this.timer.Interval = 5000;
             this.timer.Tick += Timer_Tick;
@@ -129,8 +130,12 @@ namespace TalsaTo.Admin
             _messageCommunication = MessageCommunicationManager.Get(EnvironmentManager.Instance.MasterSite.ServerId);
 
 
-            // The filter handle is static, so it is shared by every instance, and a later
-            // FillContent replaces the handle stored by an earlier one.
+            // Each screen keeps its own filter handle; a later FillContent replaces the filter
+            // that an earlier one registered.
+            if (_managementClientInfoMessageCommunicationFilter != null)
+            {
+                _messageCommunication.UnRegisterCommunicationFilter(_managementClientInfoMessageCommunicationFilter);
+            }
             _managementClientInfoMessageCommunicationFilter = _messageCommunication.RegisterCommunicationFilter(
                 this.ManagementClientInfoMessageHandler,
                 new CommunicationIdFilter("TORDABEX.TalsaTo.ManagementClientInfoMessage")
