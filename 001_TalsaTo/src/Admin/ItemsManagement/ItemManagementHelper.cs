@@ -20,12 +20,12 @@ namespace TalsaTo.Admin.ItemsManagement
         /// </summary>
         public static string GetItemStatusDetails(Item item, string language, VideoOS.Platform.Proxy.AlarmClient.AlarmClientManager alarmClientManager)
         {
-            using (var input = new MemoryStream())
+            using (var output = new MemoryStream())
             {
                 XmlWriterSettings settings = new XmlWriterSettings();
                 settings.Encoding = System.Text.Encoding.UTF8;
                 settings.OmitXmlDeclaration = false;
-                using (XmlWriter writer = XmlWriter.Create(input, settings))
+                using (XmlWriter writer = XmlWriter.Create(output, settings))
                 {
                     // Alarms are always read from the master site's alarm client, whatever site
                     // the item belongs to.
@@ -35,7 +35,6 @@ namespace TalsaTo.Admin.ItemsManagement
                     writer.WriteAttributeString("language", "en-US");
                     try
                     {
-                        var cl = client;
                         // Together with the descending timestamp order, this fetches the five
                         // newest events for the item, newest first.
                         int indexFirstRow = 0;
@@ -54,7 +53,7 @@ namespace TalsaTo.Admin.ItemsManagement
                         };
                         // Matching is on source name only, so any source with the same name as the
                         // item contributes events.
-                        var rows = cl.GetEventLines(indexFirstRow, rowsToRetrieve, filter);
+                        var rows = client.GetEventLines(indexFirstRow, rowsToRetrieve, filter);
                         list = new List<BaseEvent>();
                         foreach (var row in rows)
                         {
@@ -64,11 +63,11 @@ namespace TalsaTo.Admin.ItemsManagement
                             list.Add(alarmEvent);
                         }
 
-                        foreach (var ala in list)
+                        foreach (var alarmEvent in list)
                         {
                             writer.WriteStartElement("detail");
-                            writer.WriteAttributeString("detailname", ala.EventHeader.Timestamp.ToString() + " : " + ala.EventHeader.Source.Name);
-                            writer.WriteElementString("detail_string", ala.EventHeader.Message);
+                            writer.WriteAttributeString("detailname", alarmEvent.EventHeader.Timestamp.ToString() + " : " + alarmEvent.EventHeader.Source.Name);
+                            writer.WriteElementString("detail_string", alarmEvent.EventHeader.Message);
                             writer.WriteEndElement();
                         }
                     }
@@ -81,9 +80,8 @@ namespace TalsaTo.Admin.ItemsManagement
                     // The writer must flush before the stream is rewound, or the buffered XML
                     // would not be in the stream yet.
                     writer.Flush();
-                    input.Seek(0, SeekOrigin.Begin);
-                    var requeststring = new StreamReader(input, System.Text.Encoding.UTF8).ReadToEnd();
-                    return requeststring;
+                    output.Seek(0, SeekOrigin.Begin);
+                    return new StreamReader(output, System.Text.Encoding.UTF8).ReadToEnd();
                 }
             }
         }
